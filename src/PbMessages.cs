@@ -348,4 +348,36 @@ namespace CalvaTor.Proto {
         [global::Google.Protobuf.Reflection.OriginalNameAttribute("FEMALE")]
         Female = 1,
     }
+    /// <summary>
+    /// State of a mail in a player's mail box. The names are the schema's own, spelling included,
+    /// since JSON and reflection use them.
+    /// </summary>
+    public enum MailStat {
+        [global::Google.Protobuf.Reflection.OriginalNameAttribute("New")]
+        New = 0,
+        [global::Google.Protobuf.Reflection.OriginalNameAttribute("Readed")]
+        Readed = 1,
+        [global::Google.Protobuf.Reflection.OriginalNameAttribute("Geted")]
+        Geted = 2,
+        [global::Google.Protobuf.Reflection.OriginalNameAttribute("Removed")]
+        Removed = 3,
+    }
+    public enum GlobalMailStat {
+        [global::Google.Protobuf.Reflection.OriginalNameAttribute("Default")]
+        Default = 0,
+        [global::Google.Protobuf.Reflection.OriginalNameAttribute("Banned")]
+        Banned = 1,
+        [global::Google.Protobuf.Reflection.OriginalNameAttribute("Deleted")]
+        Deleted = 2,
+    }
+    public enum ChatType {
+        [global::Google.Protobuf.Reflection.OriginalNameAttribute("SYSTEM")]
+        System = 0,
+        [global::Google.Protobuf.Reflection.OriginalNameAttribute("WORLD")]
+        World = 1,
+        [global::Google.Protobuf.Reflection.OriginalNameAttribute("FRIEND")]
+        Friend = 2,
+        [global::Google.Protobuf.Reflection.OriginalNameAttribute("ONLINE")]
+        Online = 3,
+    }
 }
