@@ -24,7 +24,8 @@ namespace CalvaTor.Proto.Example
             var files = new[] { SnowBreakReflection.Descriptor, CoreReflection.Descriptor };
             var registry = TypeRegistry.FromFiles(files);
             MessageDescriptor descriptor = registry.Find(args[1]) ?? files.Select(file => registry.Find(file.Package + "." + args[1])).FirstOrDefault(found => found != null);
-            if (descriptor == null)
+            // A map's entry type is in the registry too, but it has no class and no parser.
+            if (descriptor?.Parser == null)
             {
                 Console.Error.WriteLine("Unknown message: " + args[1]);
                 return 1;
